@@ -1,0 +1,9 @@
+namespace CaldaNex.CodeGeneration.Basic.Interface
+{
+    public enum Accessors
+    {
+        Get,
+        Set,
+        GetSet,
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace CaldaNex.CodeGeneration
+{
+    public enum ContentType
+    {
+        Code,
+        String,
+        VerbatimString,
+    }
+}

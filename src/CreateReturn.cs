@@ -1,0 +1,18 @@
+using CaldaNex.CodeGeneration.CanCreate;
+using CaldaNex.CodeGeneration.Operations;
+using CaldaNex.CodeGeneration.Statements.JumpStatements;
+
+namespace CaldaNex.CodeGeneration
+{    
+    public static class CreateReturn
+    {       
+        public static Return Return(this ICanCreateJumpStatement source) 
+            => new Return((ICode)source);        
+
+        public static Return Return(this ICanCreateJumpStatement source, string returnValue) 
+            => new Return((ICode)source, returnValue);
+        
+        public static Return Return(this ICanCreateAssign source, IAssignable returnValue) 
+            => new Return((ICode)source, returnValue.Name);
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace CaldaNex.CodeGeneration.Operations
+{
+    public interface IAssignable
+    {
+        String Name { get; set; }
+    }
+}

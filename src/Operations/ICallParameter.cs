@@ -1,0 +1,9 @@
+using System;
+
+namespace CaldaNex.CodeGeneration.Operations
+{
+    public interface ICallParameter
+    {
+        String Name { get; }
+    }
+}
