@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using CaldaNex.CodeGeneration.CanCreate;
 
 namespace CaldaNex.CodeGeneration
 {
-    public class CodeFile : ICodeFile
+    public class CodeFile : ICodeFile, ICanCreateUsing, ICanCreateNamespace
     {
         public ICode Creator { get; set; }
 

@@ -9,13 +9,13 @@ namespace CaldaNex.CodeGeneration
         public static Assign Assign(this ICanCreateAssign source, string leftContent, string rightContent, ContentType rightContentType = ContentType.Code)
             => new Assign(source, leftContent, rightContent.Format(rightContentType));
         
-        public static Assign Assign(this ICanCreateAssign source, IAssignable left, string rightContent, ContentType rightContentType = ContentType.Code) 
+        public static Assign Assign(this ICanCreateAssign source, Operations.IAssignable left, string rightContent, ContentType rightContentType = ContentType.Code) 
             => new Assign(source, left.Name, rightContent.Format(rightContentType));
         
-        public static Assign Assign(this ICanCreateAssign source, string leftContent, IAssignable right) 
+        public static Assign Assign(this ICanCreateAssign source, string leftContent, Operations.IAssignable right) 
             => new Assign(source, leftContent, right.Name);
         
-        public static Assign Assign(this ICanCreateAssign source, IAssignable left, IAssignable right) 
+        public static Assign Assign(this ICanCreateAssign source, Operations.IAssignable left, Operations.IAssignable right) 
             => new Assign(source, left.Name, right.Name);
     }
 }

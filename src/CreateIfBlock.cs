@@ -2,6 +2,7 @@ using System;
 using CaldaNex.CodeGeneration.CanCreate;
 using CaldaNex.CodeGeneration.Statements;
 using CaldaNex.CodeGeneration.Statements.SelectionStatements;
+using Condition = CaldaNex.CodeGeneration.Statements.Condition;
 
 namespace CaldaNex.CodeGeneration
 {    

@@ -12,7 +12,7 @@ namespace CaldaNex.CodeGeneration
         public static Return Return(this ICanCreateJumpStatement source, string returnValue) 
             => new Return((ICode)source, returnValue);
         
-        public static Return Return(this ICanCreateAssign source, IAssignable returnValue) 
+        public static Return Return(this ICanCreateAssign source, Operations.IAssignable returnValue) 
             => new Return((ICode)source, returnValue.Name);
     }
 }

@@ -21,7 +21,7 @@ namespace CaldaNex.CodeGeneration
             return source;
         }
         
-        public static Variable AssignValue(this Variable source, IAssignable value)
+        public static Variable AssignValue(this Variable source, Operations.IAssignable value)
         {
             Guard.ArgumentNotNull("value", value);
             

@@ -9,7 +9,7 @@ namespace CaldaNex.CodeGeneration
 {
     internal static class StringExtensions
     {
-        internal static string JoinIgnoreNulls(string seperator, params object[] values)
+        internal static string JoinIgnoreNulls(this string seperator, params object[] values)
         {
             // Only nulls are removed, so empty strings still produce separators.
             var valuesWithoutNull = values.Where(value => value != null)

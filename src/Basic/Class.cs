@@ -17,7 +17,7 @@ namespace CaldaNex.CodeGeneration.Basic
         }
         public IEnumerable<string> RenderLines(int level)
         {
-            ContentSelectors.Divide(this, out var extendsDefinitions, out var implementsDefinitions, out var genericTypeParameterDefinitions, out var content);
+            ContentSelectors.Divide<Class, Extends, Implements, GenericTypeParameter, ICodeElement>(this, out var extendsDefinitions, out var implementsDefinitions, out var genericTypeParameterDefinitions, out var content);
             string typeParameters = new GenericTypeParameters(this, genericTypeParameterDefinitions).Render();
             string baseLine = $"class {Name}{typeParameters}";
             baseLine = AddBaseClassAndImplementedInterfaces(baseLine, extendsDefinitions, implementsDefinitions);

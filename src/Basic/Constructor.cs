@@ -17,7 +17,7 @@ namespace CaldaNex.CodeGeneration.Basic
         }
         public IEnumerable<string> RenderLines(int level)
         {
-            ContentSelectors.Divide(this, out var parameterDefinitions, out var overloadCalls, out var baseCalls, out var content);
+            ContentSelectors.Divide<Constructor, FunctionParameter, OverloadCall, BaseCall, ICodeElement>(this, out var parameterDefinitions, out var overloadCalls, out var baseCalls, out var content);
             IEnumerable<string> rendererParameters = parameterDefinitions.Select(parameter => parameter.Render());
             string baseLine = GetParentClassOrStructName() + "(" + string.Join(", ", rendererParameters) + ")" + RenderBaseOrOverloadCall(overloadCalls, baseCalls);
             return Renderer.RenderAreaElement(this, Creator, level, baseLine, content);

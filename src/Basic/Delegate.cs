@@ -22,7 +22,7 @@ namespace CaldaNex.CodeGeneration.Basic
         }
         public IEnumerable<string> RenderLines(int level)
         {
-            ContentSelectors.Divide(this, out var parameterDefinitions, out var genericTypeParameterDefinitions);
+            ContentSelectors.Divide<Delegate, FunctionParameter, GenericTypeParameter>(this, out var parameterDefinitions, out var genericTypeParameterDefinitions);
             IList<string> renderedParameters = parameterDefinitions.Select(parameter => parameter.Render()).ToList();
             string typeParameters = new GenericTypeParameters(this, genericTypeParameterDefinitions).Render();
             string baseLine = $"delegate {Type} {Name}{typeParameters}({string.Join(", ", renderedParameters)});";

@@ -21,7 +21,7 @@ namespace CaldaNex.CodeGeneration.Basic
         }
         public IEnumerable<string> RenderLines(int level)
         {
-            ContentSelectors.Divide(this, out var parameterDefinitions, out var genericTypeParameterDefinitions, out var content);
+            ContentSelectors.Divide<Function, FunctionParameter, GenericTypeParameter, ICodeElement>(this, out var parameterDefinitions, out var genericTypeParameterDefinitions, out var content);
             var renderedParameters = parameterDefinitions.Select(parameter => parameter.Render());
             string renderedParameterString = string.Join(", ", renderedParameters);
             string typeParameters = new GenericTypeParameters(this, genericTypeParameterDefinitions).Render();

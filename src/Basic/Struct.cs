@@ -17,7 +17,7 @@ namespace CaldaNex.CodeGeneration.Basic
         }
         public IEnumerable<string> RenderLines(int level)
         {
-            ContentSelectors.Divide(this, out var implementsDefinitions, out var content);
+            ContentSelectors.Divide<Struct, Implements, ICodeElement>(this, out var implementsDefinitions, out var content);
             string baseLine = $"struct { Name }";
             baseLine = AddImplementedInterfaces(baseLine, implementsDefinitions);
             return Renderer.RenderAreaElement(this, Creator, level, baseLine, content);

@@ -24,12 +24,12 @@ namespace CaldaNex.CodeGeneration.CreateExtensions
 
         public static AttributeParameterValue ParameterValue(this ICanCreateAttributeParameterValue source, string value)
         {
-            return new AttributeParameterValue(value);
+            return new AttributeParameterValue(source, value);
         }
 
         public static AttributeParameterValue ParameterValue(this ICanCreateAttributeParameterValue source, string name, string value)
         {
-            return new AttributeParameterValue(name, value);
+            return new AttributeParameterValue(source, name, value);
         }
     }
 }

@@ -1,5 +1,5 @@
 using CaldaNex.CodeGeneration.CanCreate;
-using CaldaNex.CodeGeneration.Statements.SelectionStatements;
+using CaldaNex.CodeGeneration.Statements;
 
 namespace CaldaNex.CodeGeneration.CreateExtensions
 {

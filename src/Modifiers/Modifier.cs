@@ -6,7 +6,7 @@ using CaldaNex.CodeGeneration.CanCreate;
 
 namespace CaldaNex.CodeGeneration.Modifiers
 {
-    public abstract class Modifier : ICodeLineFragment, ICanCreateModifier
+    public abstract class Modifier : ICodeLineFragment, ICanCreateModifier, ICanCreateClass, ICanCreateStruct, ICanCreateInterface, ICanCreateEnumeration, ICanCreateDelegate, ICanCreateEvent, ICanCreateFunction, ICanCreateConstructor, ICanCreateProperty, ICanCreatePropertyAccessor, ICanCreateVariable
     {
         public ICode Creator
         {

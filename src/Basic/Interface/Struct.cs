@@ -5,7 +5,7 @@ namespace CaldaNex.CodeGeneration.Basic.Interface
 	using System.Linq;
 	using CaldaNex.CodeGeneration.CanCreate;
 
-	public class Struct: ICodeElement, IHasContent, ITypeDescription,
+	public class Struct: ICodeElement, IAreaElement, ITypeDescription,
 		ICanCreateInterface, ICanCreateProperty, ICanCreateAttribute, ICanCreateClass,
 		ICanCreateStruct, ICanCreateConstructor, ICanCreateFunction, ICanCreateVariable,
 		ICanCreateEnumeration, ICanCreateEvent, ICanCreateDelegate, ICanCreateImplements,

@@ -21,7 +21,7 @@ namespace CaldaNex.CodeGeneration.Basic.Property
             }
             else
             {
-                yield return Renderer.RenderSingleLine(Creator, 0, DefaultRenderingResult);
+                yield return Renderer.RenderSingleLine(Creator, level, DefaultRenderingResult);
             }
         }
     }

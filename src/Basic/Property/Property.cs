@@ -88,8 +88,8 @@ namespace CaldaNex.CodeGeneration.Basic.Property
         }
         private IEnumerable<string> RenderFullAutoProperty(int level)
         {
-            string getAccessor = GetSelector == null ? Get.DefaultRenderingResult : GetSelector(this).RenderLines(level).First();
-            string setAccessor = GetSelector == null ? Set.DefaultRenderingResult : SetSelector(this).RenderLines(level).First();
+            string getAccessor = GetSelector == null ? Get.DefaultRenderingResult : GetSelector(this).RenderLines(0).First();
+            string setAccessor = GetSelector == null ? Set.DefaultRenderingResult : SetSelector(this).RenderLines(0).First();
             string baseLine = $"{Type} {Name} {{ {getAccessor} {setAccessor} }}";
             yield return Renderer.RenderSingleLine(Creator, level, baseLine);
         }

@@ -62,7 +62,7 @@ namespace CaldaNex.CodeGeneration.Basic.Property
             {
                 yield return Renderer.RenderSingleLine(
                     Creator,
-                    0,
+                    level,
                     keyword + ";");
             }
         }

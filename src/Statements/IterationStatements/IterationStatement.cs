@@ -7,7 +7,7 @@ using CaldaNex.CodeGeneration.CanCreate;
 
 namespace CaldaNex.CodeGeneration.Statements.IterationStatements
 {
-    public abstract class IterationStatement<T> : IAreaElement, ICanCreateVariable
+    public abstract class IterationStatement<T> : IAreaElement, ICanCreateVariable, ICanCreateOrganizer, ICanCreateIterationStatement, ICanCreateJumpStatement, ICanCreateIfBlock, ICanCreateSwitch, ICanCreateCall, ICanCreateAssign, ICanCreateUnaryOperator
     {
         public ICode Creator
         {

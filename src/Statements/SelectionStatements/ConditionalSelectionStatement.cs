@@ -10,13 +10,13 @@ namespace CaldaNex.CodeGeneration.Statements.SelectionStatements
 {
     public abstract class ConditionalSelectionStatement<T> : SelectionStatement<T>, ICanCreateCondition
     {
-        public Func<T, Condition> ConditionSelector
+        public Func<T, Statements.Condition> ConditionSelector
         {
             get;
             set;
         }
 
-        protected ConditionalSelectionStatement(ICode creator, Func<T, Condition> conditionSelector, Func<T, ICode>[] contentSelectors)
+        protected ConditionalSelectionStatement(ICode creator, Func<T, Statements.Condition> conditionSelector, Func<T, ICode>[] contentSelectors)
             : base(creator, contentSelectors)
         {
             ConditionSelector = conditionSelector;

@@ -10,7 +10,7 @@ namespace CaldaNex.CodeGeneration.Statements.SelectionStatements
 {
     public class ElseIf : ConditionalSelectionStatement<ElseIf>, ICodeElement
     {
-        public ElseIf(ICode creator, Func<ElseIf, Condition> conditionSelector, Func<ElseIf, ICode>[] contentSelectors)
+        public ElseIf(ICode creator, Func<ElseIf, Statements.Condition> conditionSelector, Func<ElseIf, ICode>[] contentSelectors)
             : base(creator, conditionSelector, contentSelectors)
         {
         }

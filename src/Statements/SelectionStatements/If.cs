@@ -11,7 +11,7 @@ namespace CaldaNex.CodeGeneration.Statements.SelectionStatements
 {
     public class If : ConditionalSelectionStatement<If>, ICodeElement
     {
-        public If(ICode creator, Func<If, Condition> conditionSelector, Func<If, ICode>[] contentSelectors)
+        public If(ICode creator, Func<If, Statements.Condition> conditionSelector, Func<If, ICode>[] contentSelectors)
             : base(creator, conditionSelector, contentSelectors)
         {
         }

@@ -9,7 +9,7 @@ using CaldaNex.CodeGeneration.CanCreate;
 
 namespace CaldaNex.CodeGeneration.Statements.SelectionStatements
 {
-    public abstract class SelectionStatement<T> : IAreaElement, ICanCreateVariable
+    public abstract class SelectionStatement<T> : IAreaElement, ICanCreateVariable, ICanCreateOrganizer, ICanCreateIterationStatement, ICanCreateJumpStatement, ICanCreateIfBlock, ICanCreateSwitch, ICanCreateCall, ICanCreateAssign, ICanCreateUnaryOperator
     {
         public ICode Creator
         {
