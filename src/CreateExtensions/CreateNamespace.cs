@@ -14,7 +14,7 @@ namespace CaldaNex.CodeGeneration.CreateExtensions
         /// <returns>The newly created instance.</returns>
         public static Namespace Namespace(this ICanCreateNamespace source, string name, params Func<Namespace, ICode>[] selectors)
         {
-            return new Namespace(new CodeRoot(), name, selectors);
+            return new Namespace(source, name, selectors);
         }
     }
 }

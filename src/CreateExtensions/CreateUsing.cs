@@ -13,7 +13,7 @@ namespace CaldaNex.CodeGeneration.CreateExtensions
         /// <returns>The newly created instance.</returns>
         public static Using Using(this ICanCreateUsing source, string name)
         {
-            return new Using(new CodeRoot(), name);
+            return new Using(source, name);
         }
     }
 }

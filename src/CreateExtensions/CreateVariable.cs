@@ -26,7 +26,7 @@ namespace CaldaNex.CodeGeneration.CreateExtensions
         /// <param name="type">What C# data type should be used?</param>
         /// <param name="name">The name of the variable.</param>
         /// <returns>The newly created instance.</returns>
-        public static Variable Variable(this ICanCreateFunction source, string type, string name)
+        public static Variable Variable(this ICanCreateVariable source, string type, string name)
         {
             return new Variable(source, type, name);
         }

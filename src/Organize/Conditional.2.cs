@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace CaldaNex.CodeGeneration.Organize
 {
-    public class Conditional : Organizer
+    public class Conditional : Organizer, ICodeElement
     {
         /// <summary>
         /// A function that returns the result of the condition

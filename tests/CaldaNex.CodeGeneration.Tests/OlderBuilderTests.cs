@@ -22,6 +22,7 @@ namespace CaldaNex.CodeGeneration.Tests
                         c => c.Repeat(new[] { "a", "b" }, (Repeat<string> r, string item) => c.Variable<int>(item)),
                         c => c.Function("int", "Sign",
                             m => m.Parameter<int>("x"),
+                            m => CreateExtensions.CreateVariable.Variable(m, "int", "local"),
                             m => m.IfBlock(b => b.If(i => i.Condition("x > 0"), i => i.Return("1")), b => b.Else(e => e.Return("0")))),
                         c => c.Function("void", "Name",
                             m => m.Switch(s => s.Condition("x"), s => s.Case("1", k => k.Break())))))).Render();
@@ -44,6 +45,7 @@ namespace CaldaNex.CodeGeneration.Tests
                 "        Int32 b;",
                 "        int Sign(Int32 x)",
                 "        {",
+                "            int local;",
                 "            if (x > 0)",
                 "            {",
                 "                return 1;",

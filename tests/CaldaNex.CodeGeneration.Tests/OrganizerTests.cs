@@ -1,4 +1,5 @@
 using System;
+using CaldaNex.CodeGeneration.Organize;
 using Xunit;
 
 namespace CaldaNex.CodeGeneration.Tests
@@ -14,6 +15,7 @@ namespace CaldaNex.CodeGeneration.Tests
                 c => c.Free("raw line"),
                 c => c.Nothing(),
                 c => c.Block(b => b.Variable<int>("first"), b => b.Variable<int>("second")),
+                c => c.Block(b => new Conditional(b, x => true, new Func<Conditional, ICode>[] { x => b.Free("kept") })),
                 c => c.Conditional(x => true, x => x.Variable<int>("shown")),
                 c => c.Conditional(x => false, x => x.Variable<int>("hidden")),
                 c => c.Repeat(new[] { "p", "q" }, (x, item) => x.Variable<int>(item), (x, item) => x.Comment(item))))).Render();
@@ -29,6 +31,7 @@ namespace CaldaNex.CodeGeneration.Tests
                 "        raw line",
                 "        Int32 first;",
                 "        Int32 second;",
+                "        kept",
                 "        Int32 shown;",
                 "        Int32 p;",
                 "        // p",

@@ -20,6 +20,7 @@ namespace CaldaNex.CodeGeneration.Statements.IterationStatements
 
         public In(ICode creator, string collectionDescription)
         {
+            Creator = creator;
             CollectionDescription = collectionDescription;
         }
 
