@@ -1,56 +1,62 @@
-/*
- * Includes its content only when a predicate on the creator holds. In that case the content
- * selectors are called in order, and their ICodeElement results render at the same level without
- * braces.
- */
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CaldaNex.CodeGeneration.CanCreate;
 
 namespace CaldaNex.CodeGeneration.Organize
 {
-    public class Conditional<TSource> : Organizer, ICodeElement where TSource : ICanCreateOrganizer
+    public class Conditional : Organizer, ICodeElement
     {
-        public Func<TSource, bool> Condition
+        /// <summary>
+        /// A function that returns the result of the condition
+        /// </summary>
+        public Func<Conditional, bool> Condition { get; set; }
+
+        /// <summary>
+        /// Selector list in order to select the content elements
+        /// </summary>
+        public Func<Conditional, ICode>[] ContentSelectors { get; set; }
+
+        /// <summary>
+        /// Create a new instance of the Conditional
+        /// </summary>
+        /// <param name="creator">The creator of the Conditional</param>
+        /// <param name="condition">The condition</param>
+        /// <param name="contentSelectors">The content selectors</param>
+        public Conditional(ICode creator, Func<Conditional, bool> condition, Func<Conditional, ICode>[] contentSelectors) : base(creator)
         {
-            get;
-            set;
+            this.Condition = condition;
+            this.ContentSelectors = contentSelectors;
         }
 
-        public Func<TSource, ICode>[] ContentSelectors
-        {
-            get;
-            set;
-        }
-
-        public Conditional(ICode creator, Func<TSource, bool> condition, Func<TSource, ICode>[] contentSelectors)
-            : base(creator)
-        {
-            Condition = condition;
-            ContentSelectors = contentSelectors;
-        }
-
+        /// <summary>
+        /// Render to a lines collection
+        /// </summary>
+        /// <param name="level">The level to start from</param>
+        /// <returns>Return a collection with the code lines</returns>
         public IEnumerable<string> RenderLines(int level)
         {
-            // This method is not an iterator, so Condition runs as soon as RenderLines is called
-            // rather than on first enumeration. That is why the yield logic lives in
-            // RenderLinesInternal. Creator must be a TSource, or the cast throws.
-            if (Condition((TSource)Creator))
+            if (this.Condition(this))
+            {
                 return RenderLinesInternal(level);
-
-            return Enumerable.Empty<string>();
+            }
+            else
+            {
+                return Enumerable.Empty<string>();
+            }
         }
 
         private IEnumerable<string> RenderLinesInternal(int level)
         {
-            foreach (var contentSelector in ContentSelectors)
+            foreach (Func<Conditional, ICode> selector in ContentSelectors)
             {
-                var content = contentSelector((TSource)Creator);
-
-                if (content is ICodeElement)
-                    foreach (string renderedLine in (content as ICodeElement).RenderLines(level))
-                        yield return renderedLine;
+                var element = selector(this);
+                if (element is ICodeElement)
+                {
+                    foreach (string line in (element as ICodeElement).RenderLines(level))
+                    {
+                        yield return line;
+                    }
+                }
             }
         }
     }
