@@ -9,6 +9,6 @@ namespace CaldaNex.CodeGeneration
     public static class CreateBlock
     {
         public static Block<TSource> Block<TSource>(this TSource source, params Func<TSource, ICode>[] contentSelectors) where TSource : ICanCreateOrganizer
-            => new Block<TSource>((ICode)source, contentSelectors);
+            => new Block<TSource>(source, contentSelectors);
     }
 }

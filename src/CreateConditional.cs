@@ -9,6 +9,6 @@ namespace CaldaNex.CodeGeneration
     public static class CreateConditional
     {
         public static Conditional<TSource> Conditional<TSource>(this TSource source, Func<TSource, bool> condition, params Func<TSource, ICode>[] contentSelectors)  where TSource : ICanCreateOrganizer
-                => new Conditional<TSource>((ICode)source, condition, contentSelectors);
+                => new Conditional<TSource>(source, condition, contentSelectors);
     }
 }

@@ -14,7 +14,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter<T>(this ICanCreateFunctionParameter source, string name)
         {
-            return new FunctionParameter((ICode)source, typeof(T).GetFriendlyName(), name);
+            return new FunctionParameter(source, typeof(T).GetFriendlyName(), name);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter<T>(this ICanCreateFunctionParameter source, string name, ParameterOptions options)
         {
-            return new FunctionParameter((ICode)source, typeof(T).GetFriendlyName(), name, options);
+            return new FunctionParameter(source, typeof(T).GetFriendlyName(), name, options);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter<T>(this ICanCreateFunctionParameter source, string name, ParameterOptions options, string defaultValue)
         {
-            return new FunctionParameter((ICode)source, typeof(T).GetFriendlyName(), name, options, defaultValue);
+            return new FunctionParameter(source, typeof(T).GetFriendlyName(), name, options, defaultValue);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter(this ICanCreateFunctionParameter source, string type, string name)
         {
-            return new FunctionParameter((ICode)source, type, name);
+            return new FunctionParameter(source, type, name);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter(this ICanCreateFunctionParameter source, string type, string name, ParameterOptions options)
         {
-            return new FunctionParameter((ICode)source, type, name, options);
+            return new FunctionParameter(source, type, name, options);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter(this ICanCreateFunctionParameter source, string type, string name, string defaultValue)
         {
-            return new FunctionParameter((ICode)source, type, name, ParameterOptions.None, defaultValue);
+            return new FunctionParameter(source, type, name, ParameterOptions.None, defaultValue);
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace CaldaNex.CodeGeneration
         /// <returns>The created FunctionParameter instance</returns>
         public static FunctionParameter Parameter(this ICanCreateFunctionParameter source, string type, string name, ParameterOptions options, string defaultValue)
         {
-            return new FunctionParameter((ICode)source, type, name, options, defaultValue);
+            return new FunctionParameter(source, type, name, options, defaultValue);
         }
     }
 }

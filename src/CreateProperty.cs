@@ -9,28 +9,28 @@ namespace CaldaNex.CodeGeneration
     public static class CreateProperty
     {        
         public static Property Property<T>(this ICanCreateProperty source, string name)
-            => new Property((ICode)source, typeof(T).GetFriendlyName(), name);
+            => new Property(source, typeof(T).GetFriendlyName(), name);
         
         public static Property Property(this ICanCreateProperty source, string type, string name)
-            => new Property((ICode)source, type, name);
+            => new Property(source, type, name);
         
         public static Property Property<T>(this ICanCreateProperty source, string name, Func<Property, Get> getSelector)
-            => new Property((ICode)source, typeof(T).GetFriendlyName(), name, getSelector);
+            => new Property(source, typeof(T).GetFriendlyName(), name, getSelector);
         
         public static Property Property(this ICanCreateProperty source, string type, string name, Func<Property, Get> getSelector)
-            => new Property((ICode)source, type, name, getSelector);
+            => new Property(source, type, name, getSelector);
         
         public static Property Property<T>(this ICanCreateProperty source, string name, Func<Property, Set> setSelector)
-            => new Property((ICode)source, typeof(T).GetFriendlyName(), name, setSelector);
+            => new Property(source, typeof(T).GetFriendlyName(), name, setSelector);
         
         public static Property Property(this ICanCreateProperty source, string type, string name, Func<Property, Set> setSelector)
-            => new Property((ICode)source, type, name, setSelector);
+            => new Property(source, type, name, setSelector);
         
         public static Property Property<T>(this ICanCreateProperty source, string name, Func<Property, Get> getSelector, Func<Property, Set> setSelector)
-            => new Property((ICode)source, typeof(T).GetFriendlyName(), name, getSelector, setSelector);
+            => new Property(source, typeof(T).GetFriendlyName(), name, getSelector, setSelector);
         
         public static Property Property(this ICanCreateProperty source, string type, string name, Func<Property, Get> getSelector, Func<Property, Set> setSelector)
-            => new Property((ICode)source, type, name, getSelector, setSelector);
+            => new Property(source, type, name, getSelector, setSelector);
         
         public static Get Get(this ICanCreatePropertyAccessor source, params Func<Get, ICode>[] contentSelectors)
             => new Get(source, contentSelectors);

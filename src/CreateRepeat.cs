@@ -9,6 +9,6 @@ namespace CaldaNex.CodeGeneration
     public static class CreateRepeat
     {
         public static Repeat<TSource, TElement> Repeat<TSource, TElement>(this TSource source, IEnumerable<TElement> collection, params Func<TSource, TElement, ICode>[] contentSelectors) where TSource : ICanCreateOrganizer
-            => new Repeat<TSource, TElement>((ICode)source, collection, contentSelectors);
+            => new Repeat<TSource, TElement>(source, collection, contentSelectors);
     }
 }

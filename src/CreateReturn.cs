@@ -7,12 +7,12 @@ namespace CaldaNex.CodeGeneration
     public static class CreateReturn
     {       
         public static Return Return(this ICanCreateJumpStatement source) 
-            => new Return((ICode)source);        
+            => new Return(source);        
 
         public static Return Return(this ICanCreateJumpStatement source, string returnValue) 
-            => new Return((ICode)source, returnValue);
+            => new Return(source, returnValue);
         
         public static Return Return(this ICanCreateAssign source, Operations.IAssignable returnValue) 
-            => new Return((ICode)source, returnValue.Name);
+            => new Return(source, returnValue.Name);
     }
 }
