@@ -9,13 +9,13 @@ namespace CaldaNex.CodeGeneration
 {
     internal static class StringExtensions
     {
-        internal static string JoinIgnoreNulls(this string seperator, params object[] values)
+        internal static string JoinIgnoreNulls(this string separator, params object[] values)
         {
             // Only nulls are removed, so empty strings still produce separators.
             var valuesWithoutNull = values.Where(value => value != null)
                                           .ToArray();
 
-            return string.Join(seperator, valuesWithoutNull);
+            return string.Join(separator, valuesWithoutNull);
         }
 
         internal static string Format(this string content, ContentType contentType)

@@ -18,8 +18,8 @@ namespace CaldaNex.CodeGeneration.Basic
         public IEnumerable<string> RenderLines(int level)
         {
             ContentSelectors.Divide<Constructor, FunctionParameter, OverloadCall, BaseCall, ICodeElement>(this, out var parameterDefinitions, out var overloadCalls, out var baseCalls, out var content);
-            IEnumerable<string> rendererParameters = parameterDefinitions.Select(parameter => parameter.Render());
-            string baseLine = GetParentClassOrStructName() + "(" + string.Join(", ", rendererParameters) + ")" + RenderBaseOrOverloadCall(overloadCalls, baseCalls);
+            IEnumerable<string> renderedParameters = parameterDefinitions.Select(parameter => parameter.Render());
+            string baseLine = GetParentClassOrStructName() + "(" + string.Join(", ", renderedParameters) + ")" + RenderBaseOrOverloadCall(overloadCalls, baseCalls);
             return Renderer.RenderAreaElement(this, Creator, level, baseLine, content);
         }
         private string RenderBaseOrOverloadCall(IList<OverloadCall> overloadCalls, IList<BaseCall> baseCalls)

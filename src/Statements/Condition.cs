@@ -28,9 +28,7 @@ namespace CaldaNex.CodeGeneration.Statements
 
         public string Render()
         {
-            var content = Content;
-
-            return content;
+            return Content;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace CaldaNex.CodeGeneration.Basic.Interface
         public PropertySignature(ICode creator, String type, String name, Accessors accessors)
         {
             Creator = creator;
-            Type = type; ;
+            Type = type;
             Name = name;
             Accessors = accessors;
         }

@@ -75,11 +75,11 @@ namespace CaldaNex.CodeGeneration.Basic.Interface
 		{
 			// Every selector is invoked here and again in RenderImplements and in the renderer, so
 			// selectors should return equivalent results on each call and have no side effects.
-			var renderedContent = this.ContentSelectors.Any(
+			var hasImplements = this.ContentSelectors.Any(
 				selector => selector(this) is Implements
 				);
 
-			if (renderedContent)
+			if (hasImplements)
 			{
 				baseLine = baseLine + " : " + this.RenderImplements();
 			}

@@ -42,7 +42,7 @@ namespace CaldaNex.CodeGeneration.Basic.Property
 
         public IEnumerable<String> RenderLines(int level)
         {
-            var keyword = String.Format("set");
+            var keyword = "set";
 
             if (HasContent)
             {
