@@ -10,7 +10,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J1_RendersUsingsAndNestedNamespacesFourSpacesALevel()
+        public void RendersUsingsAndNestedNamespacesFourSpacesALevel()
         {
             var rendered = new CodeFile(f => f.Using("System"), f => f.Namespace("Demo", n => n.Namespace("Inner"))).Render();
 
@@ -25,7 +25,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J20_ReadsTheFilesOptionsFromADeepSelectorOrADefaultInstance()
+        public void ReadsTheFilesOptionsFromADeepSelectorOrADefaultInstance()
         {
             var withOptions = new CodeFile(f => f.Namespace("N", n => n.Class("C", c => c.Variable<int>(c.GetCodeOptions<MyOptions>().Prefix + "Count"))));
             withOptions.CodeOptions.Add(new MyOptions { Prefix = "my" });

@@ -7,7 +7,7 @@ namespace CaldaNex.CodeGeneration.Tests
     public class MemberTests
     {
         [Fact]
-        public void J8_Method_RendersTypeTypeParametersParametersAndBody()
+        public void Method_RendersTypeTypeParametersParametersAndBody()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C", c => c.Function("double", "Area",
                 m => m.Parameter<int>("x"),
@@ -32,7 +32,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J8_Method_RendersThisAndParamsOptionsCodeDefaultsAndVoidWithoutAType()
+        public void Method_RendersThisAndParamsOptionsCodeDefaultsAndVoidWithoutAType()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C", c => c.Function("Log",
                 m => m.Parameter("string", "s", ParameterOptions.This),
@@ -43,7 +43,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J9_Constructor_TakesTheClassNameThroughModifiersAndRendersTheBaseCall()
+        public void Constructor_TakesTheClassNameThroughModifiersAndRendersTheBaseCall()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("Square",
                 c => c.Extends("Shape"),
@@ -63,7 +63,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J9_Constructor_TakesTheStructNameWithAnOverloadCallAndThrowsOutsideAType()
+        public void Constructor_TakesTheStructNameWithAnOverloadCallAndThrowsOutsideAType()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Struct("Point", s => s.Constructor(k => k.OverloadCall("1"))))).Render();
             var outside = new CodeFile(f => f.Namespace("Demo", n => n.Public().Constructor()));
@@ -73,7 +73,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J10_Property_RendersAutoPropertiesOnOneLineAndBodiedAccessorsOverSeveral()
+        public void Property_RendersAutoPropertiesOnOneLineAndBodiedAccessorsOverSeveral()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C",
                 c => c.Property<int>("Count"),
@@ -111,7 +111,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J10_Property_IndentsABodilessAccessorLikeTheLinesAroundIt()
+        public void Property_IndentsABodilessAccessorLikeTheLinesAroundIt()
         {
             var rendered = new CodeFile(f => f.Namespace("N", n => n.Class("C",
                 c => c.Public().Property<int>("B", p => p.Get()),
@@ -139,7 +139,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J11_Variable_RendersAssignedCodeStringAndVerbatimValues()
+        public void Variable_RendersAssignedCodeStringAndVerbatimValues()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C",
                 c => c.Variable<int>("x"),
@@ -155,7 +155,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J11_Variable_AssignsADeclaredElementAndThrowsOnANullOne()
+        public void Variable_AssignsADeclaredElementAndThrowsOnANullOne()
         {
             Variable x = null;
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C",
@@ -170,7 +170,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J12_Attribute_RendersWithoutWithCodeAndWithNamedParameterValues()
+        public void Attribute_RendersWithoutWithCodeAndWithNamedParameterValues()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo",
                 n => n.Attribute("Serializable"),
@@ -191,7 +191,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J13_Modifiers_RenderInTheOrderWrittenBeforeTheDeclaration()
+        public void Modifiers_RenderInTheOrderWrittenBeforeTheDeclaration()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo",
                 n => n.Public().Static().Partial().Class("C",

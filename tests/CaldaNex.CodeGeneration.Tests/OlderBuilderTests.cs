@@ -8,7 +8,7 @@ namespace CaldaNex.CodeGeneration.Tests
     public class OlderBuilderTests
     {
         [Fact]
-        public void J22_OlderBuilders_RenderLikeTheMainOnes()
+        public void OlderBuilders_RenderLikeTheMainOnes()
         {
             var rendered = new CodeFile(
                 f => f.Using("System"),

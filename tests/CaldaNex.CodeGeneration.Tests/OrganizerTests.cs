@@ -7,7 +7,7 @@ namespace CaldaNex.CodeGeneration.Tests
     public class OrganizerTests
     {
         [Fact]
-        public void J19_Organizers_RenderCommentsEmptyLinesRawLinesBlocksConditionalsAndRepeats()
+        public void Organizers_RenderCommentsEmptyLinesRawLinesBlocksConditionalsAndRepeats()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C",
                 c => c.Comment("a" + Environment.NewLine + "b"),

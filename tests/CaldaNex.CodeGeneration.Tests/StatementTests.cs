@@ -15,7 +15,7 @@ namespace CaldaNex.CodeGeneration.Tests
             => Text.Lines("namespace N", "{", "    class C", "    {", "        void M()", "        {", Text.Lines(lines), "        }", "    }", "}");
 
         [Fact]
-        public void J14_IfBlock_RendersIfElseIfAndElseWithTheirBodies()
+        public void IfBlock_RendersIfElseIfAndElseWithTheirBodies()
         {
             var rendered = RenderBody(m => m.IfBlock(
                 b => b.If(i => i.Condition("x > 0"), i => i.Return("1")),
@@ -38,7 +38,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J15_Switch_RendersCasesWithoutBracesEndingInTheirOwnBreak()
+        public void Switch_RendersCasesWithoutBracesEndingInTheirOwnBreak()
         {
             var rendered = RenderBody(m => m.Switch(s => s.Condition("x"),
                 s => s.Case("1", k => k.Call("One"), k => k.Break()),
@@ -56,7 +56,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J16_Loops_RenderWhileDoAndForeachWithJumpsAndANestedIf()
+        public void Loops_RenderWhileDoAndForeachWithJumpsAndANestedIf()
         {
             var rendered = RenderBody(
                 m => m.While(w => w.Condition("i < n"), w => w.Increment("i"), w => w.Continue()),
@@ -84,7 +84,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J17_Return_RendersNoValueAValueAndADeclaredElement()
+        public void Return_RendersNoValueAValueAndADeclaredElement()
         {
             Variable total = null;
             var rendered = RenderBody(
@@ -101,7 +101,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J18_Operations_AssignCallIncrementAndDecrementByNameAndByElement()
+        public void Operations_AssignCallIncrementAndDecrementByNameAndByElement()
         {
             Function foo = null;
             Property count = null;

@@ -9,7 +9,7 @@ namespace CaldaNex.CodeGeneration.Tests
     public class TypeDeclarationTests
     {
         [Fact]
-        public void J2_Class_RendersTypeParametersBaseClassAndInterfaces()
+        public void Class_RendersTypeParametersBaseClassAndInterfaces()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("Square",
                 c => c.Extends("Shape"),
@@ -29,7 +29,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J2_Class_KeepsTheFirstExtendsAndImplementsAndTakesTheFirstFreeTypeParameterName()
+        public void Class_KeepsTheFirstExtendsAndImplementsAndTakesTheFirstFreeTypeParameterName()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo",
                 n => n.Class("A", c => c.Extends("First"), c => c.Extends("Second"), c => c.GenericTypeParameter("T1"), c => c.GenericTypeParameter()),
@@ -44,7 +44,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J3_Struct_RendersImplementedInterfacesAndMembers()
+        public void Struct_RendersImplementedInterfacesAndMembers()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Struct("Point",
                 s => s.Implements("IEquatable<Point>"),
@@ -61,7 +61,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J4_Interface_RendersSignatures()
+        public void Interface_RendersSignatures()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Interface("IShape",
                 i => i.Implements("IBase"),
@@ -83,7 +83,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J4_Interface_RendersEachAccessorFormAndVoidWithoutAType()
+        public void Interface_RendersEachAccessorFormAndVoidWithoutAType()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Interface("I",
                 i => i.Property("int", "Input", Accessors.Set),
@@ -97,7 +97,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J4_Interface_ThrowsOnANullNameContentOrParameterSelectorArray()
+        public void Interface_ThrowsOnANullNameContentOrParameterSelectorArray()
         {
             Assert.Throws<ArgumentNullException>(() => new CodeFile(f => f.Namespace("Demo", n => n.Interface(null))).Render());
             Assert.Throws<ArgumentNullException>(() => new CodeFile(f => f.Namespace("Demo", n => n.Interface("I", null))).Render());
@@ -106,7 +106,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J5_Enum_JoinsMembersWithCommasAndRendersTheBaseTypeInLowerCase()
+        public void Enum_JoinsMembersWithCommasAndRendersTheBaseTypeInLowerCase()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo",
                 n => n.Enum("Color", "Red", "Green"),
@@ -129,7 +129,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J6_Delegate_RendersTypeTypeParametersAndParameters()
+        public void Delegate_RendersTypeTypeParametersAndParameters()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo",
                 n => n.Delegate<int>("Handler", d => d.Parameter<string>("s"), d => d.GenericTypeParameter("T")),
@@ -141,7 +141,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J7_Event_RendersHandlerTypeAndName()
+        public void Event_RendersHandlerTypeAndName()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C",
                 c => c.Event<EventHandler>("Changed"),
@@ -153,7 +153,7 @@ namespace CaldaNex.CodeGeneration.Tests
         }
 
         [Fact]
-        public void J21_NamesNestedGenericClrTypes()
+        public void NamesNestedGenericClrTypes()
         {
             var rendered = new CodeFile(f => f.Namespace("Demo", n => n.Class("C",
                 c => c.Property<Dictionary<string, List<int>>>("Map")))).Render();
